@@ -10,8 +10,7 @@ using UnityEngine.SceneManagement;
 namespace Ludiq.Generated.Aot
 {
 // This class should never be called, it only ensures AOT code generation.
-[Preserve]
-public class AotStubs
+public partial class AotStubs
 {
 	/// <summary>
 	/// Nothing calls these stubs. Each one names a member directly and then names the reflective

@@ -10,8 +10,7 @@ namespace Ludiq.Generated.Aot
 	/// attribute, so its body survives too, and with it every engine member and invoker type the
 	/// body references.
 	/// </summary>
-	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The method name carries the type the graph node targets. The body uses

@@ -10,8 +10,7 @@ namespace Ludiq.Generated.Aot
     /// generic. Ahead-of-time builds then hold native code for both, because they cannot create
     /// generic code while running. Results are discarded; only the references in each body matter.
     /// </summary>
-    [Preserve] // Disables stripping for the class.
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The method stays in the build through the attribute, even though nothing in this code
