@@ -11,8 +11,8 @@ namespace DG.Tweening
     public class Tween { }
     public class Tweener : Tween { }
     public class Sequence : Tween { }
-    public enum Ease { Unset, Linear, InSine, OutSine, InOutSine }
-    public enum LoopType { Restart, Yoyo, Incremental }
+    public enum Ease { }
+    public enum LoopType { }
 
     public class DOTweenAnimation : ABSAnimationComponent
     {

@@ -49,7 +49,7 @@ namespace Spine.Unity
 
     public class SkeletonUtilityBone : UnityEngine.Component
     {
-        public enum Mode { Follow, Override }
+        public enum Mode { Override }
         public Mode mode;
     }
 }

@@ -85,7 +85,11 @@ namespace UnityEngine
         public static Vector2 operator /(Vector2 a, Vector2 b) => new Vector2 { x = a.x / b.x, y = a.y / b.y };
         public static Vector2 operator /(Vector2 a, float d) => new Vector2 { x = a.x / d, y = a.y / d };
         // Equal when the difference is shorter than 1e-5.
-        public static bool operator ==(Vector2 a, Vector2 b) => (a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y) < 1e-10f;
+        public static bool operator ==(Vector2 a, Vector2 b)
+        {
+            Vector2 d = a - b;
+            return d.x * d.x + d.y * d.y < 1e-10f;
+        }
         public static bool operator !=(Vector2 a, Vector2 b) => !(a == b);
         public static implicit operator Vector2(Vector3 v) => new Vector2 { x = v.x, y = v.y };
         public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0f);
@@ -202,7 +206,7 @@ namespace UnityEngine
 
 namespace UnityEngine.SceneManagement
 {
-    public enum LoadSceneMode { Single = 0, Additive = 1 }
+    public enum LoadSceneMode { }
 
     public struct Scene
     {
