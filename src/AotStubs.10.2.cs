@@ -201,6 +201,7 @@ namespace Ludiq.Generated.Aot
         public static void UnityEngine_Vector2_op_UnaryNegation()
         {
             UnityEngine.Vector2 input0 = default(global::UnityEngine.Vector2);
+            { var result = -input0; }
             {
                 StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2> stubInvoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(null);
                 {

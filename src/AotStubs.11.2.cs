@@ -144,6 +144,7 @@ namespace Ludiq.Generated.Aot
         public static void UnityEngine_Vector3_op_UnaryNegation()
         {
             UnityEngine.Vector3 input0 = default(global::UnityEngine.Vector3);
+            { var result = -input0; }
             {
                 StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3> stubInvoker = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(null);
                 {

@@ -120,6 +120,7 @@ namespace Ludiq.Generated.Aot
 				// the conversions. Negating (1, -2, 0, 3) gives (-1, 2, 0, -3).
 				var invoker0 = new StaticFunctionInvoker<Vector4, Vector4>(default);
 				Vector4 arg0 = default;
+				var ret1 = -arg0;
 				invoker0.Invoke(default, arg0);
 				invoker0.Invoke(default);
 			}

@@ -79,6 +79,7 @@ namespace UnityEngine
         public float x, y;
         public static Vector2 operator +(Vector2 a, Vector2 b) => new Vector2 { x = a.x + b.x, y = a.y + b.y };
         public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2 { x = a.x - b.x, y = a.y - b.y };
+        public static Vector2 operator -(Vector2 a) => new Vector2 { x = -a.x, y = -a.y };
         public static Vector2 operator *(Vector2 a, Vector2 b) => new Vector2 { x = a.x * b.x, y = a.y * b.y };
         public static Vector2 operator *(Vector2 a, float d) => new Vector2 { x = a.x * d, y = a.y * d };
         public static Vector2 operator *(float d, Vector2 a) => a * d;
@@ -102,6 +103,7 @@ namespace UnityEngine
         public void Set(float newX, float newY, float newZ) { x = newX; y = newY; z = newZ; }
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
         public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
+        public static Vector3 operator -(Vector3 a) => new Vector3(-a.x, -a.y, -a.z);
         public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
         public static Vector3 operator *(float d, Vector3 a) => a * d;
         public static Vector3 operator /(Vector3 a, float d) => new Vector3(a.x / d, a.y / d, a.z / d);
@@ -119,6 +121,7 @@ namespace UnityEngine
         public float x, y, z, w;
         public static Vector4 operator +(Vector4 a, Vector4 b) => new Vector4 { x = a.x + b.x, y = a.y + b.y, z = a.z + b.z, w = a.w + b.w };
         public static Vector4 operator -(Vector4 a, Vector4 b) => new Vector4 { x = a.x - b.x, y = a.y - b.y, z = a.z - b.z, w = a.w - b.w };
+        public static Vector4 operator -(Vector4 a) => new Vector4 { x = -a.x, y = -a.y, z = -a.z, w = -a.w };
         public static Vector4 operator *(Vector4 a, float d) => new Vector4 { x = a.x * d, y = a.y * d, z = a.z * d, w = a.w * d };
         public static Vector4 operator *(float d, Vector4 a) => a * d;
         public static Vector4 operator /(Vector4 a, float d) => new Vector4 { x = a.x / d, y = a.y / d, z = a.z / d, w = a.w / d };

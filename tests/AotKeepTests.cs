@@ -28,12 +28,12 @@ public class AotKeepTests
     }
 
     [Fact]
-    public void EachComparisonAndConversionStubCallsItsOperator()
+    public void EachOperatorStubOfAUnityTypeCallsItsOperator()
     {
-        var operatorStub = new Regex(@"(op_Equality|op_Inequality|op_Implicit)(_\d+)?$");
-        var checkedStubs = Stubs.Where(s => operatorStub.IsMatch(s.Name)
-            && s.Name != "float_op_Equality" && s.Name != "float_op_Inequality").ToArray();
-        Assert.Equal(1384, checkedStubs.Length);
+        // float's operators are IL instructions, not methods, so only the Unity types' are checked.
+        var operatorStub = new Regex(@"(op_[A-Za-z]+)(_\d+)?$");
+        var checkedStubs = Stubs.Where(s => operatorStub.IsMatch(s.Name) && !s.Name.StartsWith("float_")).ToArray();
+        Assert.Equal(1414, checkedStubs.Length);
         Assert.All(checkedStubs, stub =>
         {
             string name = operatorStub.Match(stub.Name).Groups[1].Value;
