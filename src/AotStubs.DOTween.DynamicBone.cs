@@ -24,11 +24,11 @@ namespace Ludiq.Generated.Aot
 			// The closed generic type StaticFunctionInvoker<Object, bool> must appear in code so
 			// the ahead-of-time compiler generates it. A type built only at runtime through
 			// reflection would have no compiled code in the build.
-			StaticFunctionInvoker<Object, bool> invokerB = new StaticFunctionInvoker<Object, bool>(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			// Both Invoke overloads are called, one with arguments and one without, so neither
 			// overload is dropped from the build.
-			invokerB.Invoke(null, value);
-			invokerB.Invoke(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -43,9 +43,9 @@ namespace Ludiq.Generated.Aot
 			// both variables are typed as UnityEngine.Object.
 			bool result = x != y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 
@@ -60,9 +60,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x == y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -71,9 +71,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = value;
 
-			StaticFunctionInvoker<Object, bool> invokerB = new StaticFunctionInvoker<Object, bool>(null);
-			invokerB.Invoke(null, value);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -82,9 +82,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x != y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 
@@ -96,9 +96,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x == y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -107,9 +107,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = value;
 
-			StaticFunctionInvoker<Object, bool> invokerB = new StaticFunctionInvoker<Object, bool>(null);
-			invokerB.Invoke(null, value);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -118,9 +118,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x != y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 
@@ -133,9 +133,9 @@ namespace Ludiq.Generated.Aot
 
 			// InstanceActionInvoker<DOTweenAnimation> covers an instance method with no parameters
 			// and no return value. Its generic arguments must match the CreateTween signature.
-			InstanceActionInvoker<DOTweenAnimation> invokerB = new InstanceActionInvoker<DOTweenAnimation>(null);
-			invokerB.Invoke(null);
-			invokerB.Invoke(null);
+			InstanceActionInvoker<DOTweenAnimation> invoker = new InstanceActionInvoker<DOTweenAnimation>(null);
+			invoker.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -146,9 +146,9 @@ namespace Ludiq.Generated.Aot
 			string value = null;
 			((DOTweenAnimation)null).DOPlayById(value);
 
-			InstanceActionInvoker<DOTweenAnimation, string> invokerB = new InstanceActionInvoker<DOTweenAnimation, string>(null);
-			invokerB.Invoke(null, value);
-			invokerB.Invoke(null);
+			InstanceActionInvoker<DOTweenAnimation, string> invoker = new InstanceActionInvoker<DOTweenAnimation, string>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -161,9 +161,9 @@ namespace Ludiq.Generated.Aot
 
 			// The accessor's generic arguments must match the field's declaring type and field
 			// type exactly. Here those are DOTweenAnimation and string.
-			InstanceFieldAccessor<DOTweenAnimation, string> invokerB = new InstanceFieldAccessor<DOTweenAnimation, string>(null);
-			invokerB.GetValue(null);
-			invokerB.SetValue(null, null);
+			InstanceFieldAccessor<DOTweenAnimation, string> invoker = new InstanceFieldAccessor<DOTweenAnimation, string>(null);
+			invoker.GetValue(null);
+			invoker.SetValue(null, null);
 		}
 
 		[Preserve]
@@ -172,9 +172,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x == y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -183,9 +183,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = value;
 
-			StaticFunctionInvoker<Object, bool> invokerB = new StaticFunctionInvoker<Object, bool>(null);
-			invokerB.Invoke(null, value);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -194,9 +194,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x != y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -209,9 +209,9 @@ namespace Ludiq.Generated.Aot
 
 			// This accessor's type pair is ABSAnimationComponent and Tween. Changing it to
 			// DOTweenAnimation would produce a different closed generic type.
-			InstanceFieldAccessor<ABSAnimationComponent, Tween> invokerB = new InstanceFieldAccessor<ABSAnimationComponent, Tween>(null);
-			invokerB.GetValue(null);
-			invokerB.SetValue(null, null);
+			InstanceFieldAccessor<ABSAnimationComponent, Tween> invoker = new InstanceFieldAccessor<ABSAnimationComponent, Tween>(null);
+			invoker.GetValue(null);
+			invoker.SetValue(null, null);
 		}
 
 
@@ -224,9 +224,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x == y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -235,9 +235,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = value;
 
-			StaticFunctionInvoker<Object, bool> invokerB = new StaticFunctionInvoker<Object, bool>(null);
-			invokerB.Invoke(null, value);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -246,9 +246,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x != y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 
@@ -260,9 +260,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x == y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -271,9 +271,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = value;
 
-			StaticFunctionInvoker<Object, bool> invokerB = new StaticFunctionInvoker<Object, bool>(null);
-			invokerB.Invoke(null, value);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -282,9 +282,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x != y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 
@@ -305,9 +305,9 @@ namespace Ludiq.Generated.Aot
 			// The last generic argument is the return type, TweenerCore<Vector3, Vector3,
 			// VectorOptions>. It must match the extension method's return type for the
 			// instantiation to be useful at runtime.
-			StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>> invokerB = new StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>>(null);
-			invokerB.Invoke(null, target, endValue, duration, snapping);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>> invoker = new StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>>(null);
+			invoker.Invoke(null, target, endValue, duration, snapping);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -320,9 +320,9 @@ namespace Ludiq.Generated.Aot
 
 			target.DOLocalMoveY(endValue, duration, snapping);
 
-			StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>> invokerB = new StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>>(null);
-			invokerB.Invoke(null, target, endValue, duration, snapping);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>> invoker = new StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>>(null);
+			invoker.Invoke(null, target, endValue, duration, snapping);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -337,9 +337,9 @@ namespace Ludiq.Generated.Aot
 
 			target.DOMove(endValue, duration, snapping);
 
-			StaticFunctionInvoker<Transform, Vector3, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>> invokerB = new StaticFunctionInvoker<Transform, Vector3, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>>(null);
-			invokerB.Invoke(null, target, endValue, duration, snapping);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Transform, Vector3, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>> invoker = new StaticFunctionInvoker<Transform, Vector3, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>>(null);
+			invoker.Invoke(null, target, endValue, duration, snapping);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -352,9 +352,9 @@ namespace Ludiq.Generated.Aot
 
 			target.DOMoveX(endValue, duration, snapping);
 
-			StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>> invokerB = new StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>>(null);
-			invokerB.Invoke(null, target, endValue, duration, snapping);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>> invoker = new StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>>(null);
+			invoker.Invoke(null, target, endValue, duration, snapping);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -367,9 +367,9 @@ namespace Ludiq.Generated.Aot
 
 			target.DOMoveY(endValue, duration, snapping);
 
-			StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>> invokerB = new StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>>(null);
-			invokerB.Invoke(null, target, endValue, duration, snapping);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>> invoker = new StaticFunctionInvoker<Transform, float, float, bool, TweenerCore<Vector3, Vector3, VectorOptions>>(null);
+			invoker.Invoke(null, target, endValue, duration, snapping);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -381,9 +381,9 @@ namespace Ludiq.Generated.Aot
 
 			p.DOPlay();
 
-			StaticFunctionInvoker<Component, int> invokerB = new StaticFunctionInvoker<Component, int>(null);
-			invokerB.Invoke(null, p);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Component, int> invoker = new StaticFunctionInvoker<Component, int>(null);
+			invoker.Invoke(null, p);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -399,9 +399,9 @@ namespace Ludiq.Generated.Aot
 			// punch, duration, vibrato and elasticity is kept.
 			target.DOPunchScale( punch, duration, vibrato, elasticity);
 
-			StaticFunctionInvoker<Transform, Vector3, float, int, float, Tweener> invokerB = new StaticFunctionInvoker<Transform, Vector3, float, int, float, Tweener>(null);
-			invokerB.Invoke(null, target, punch, duration, vibrato, elasticity);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Transform, Vector3, float, int, float, Tweener> invoker = new StaticFunctionInvoker<Transform, Vector3, float, int, float, Tweener>(null);
+			invoker.Invoke(null, target, punch, duration, vibrato, elasticity);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -415,9 +415,9 @@ namespace Ludiq.Generated.Aot
 
 			// DOScale here takes a Vector3 end value and a duration with no snapping flag. Its
 			// invoker has three inputs plus the return type.
-			StaticFunctionInvoker<Transform, Vector3, float, TweenerCore<Vector3, Vector3, VectorOptions>> invokerB = new StaticFunctionInvoker<Transform, Vector3, float, TweenerCore<Vector3, Vector3, VectorOptions>>(null);
-			invokerB.Invoke(null, target, endValue, duration);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Transform, Vector3, float, TweenerCore<Vector3, Vector3, VectorOptions>> invoker = new StaticFunctionInvoker<Transform, Vector3, float, TweenerCore<Vector3, Vector3, VectorOptions>>(null);
+			invoker.Invoke(null, target, endValue, duration);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -438,11 +438,11 @@ namespace Ludiq.Generated.Aot
 			// This stub uses ReflectionInvoker with an object array instead of a typed invoker, so
 			// no generic instantiation is needed. The float, int and bool arguments are boxed into
 			// the array.
-			var invokerB = new ReflectionInvoker(null);
+			var invoker = new ReflectionInvoker(null);
 			// The array order must follow the method's parameter order, with target first as the
 			// extension receiver.
-			invokerB.Invoke(null, new object[] { target, duration, strength, vibrato, randomness, snapping, fadeOut });
-			invokerB.Invoke(null);
+			invoker.Invoke(null, new object[] { target, duration, strength, vibrato, randomness, snapping, fadeOut });
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -457,11 +457,11 @@ namespace Ludiq.Generated.Aot
 
 			target.DOShakeScale(duration, strength, vibrato, randomness, fadeOut);
 
-			var invokerB = new ReflectionInvoker(null);
+			var invoker = new ReflectionInvoker(null);
 			// This array has one fewer element than the DOShakePosition stub because DOShakeScale
 			// has no snapping parameter.
-			invokerB.Invoke(null, new object[] { target, duration, strength, vibrato, randomness, fadeOut });
-			invokerB.Invoke(null);
+			invoker.Invoke(null, new object[] { target, duration, strength, vibrato, randomness, fadeOut });
+			invoker.Invoke(null);
 		}
 
 
@@ -476,9 +476,9 @@ namespace Ludiq.Generated.Aot
 
 			t.Delay();
 
-			StaticFunctionInvoker<Tween, float> invokerB = new StaticFunctionInvoker<Tween, float>(null);
-			invokerB.Invoke(null, t);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Tween, float> invoker = new StaticFunctionInvoker<Tween, float>(null);
+			invoker.Invoke(null, t);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -491,9 +491,9 @@ namespace Ludiq.Generated.Aot
 
 			t.ElapsedPercentage(includeLoops);
 
-			StaticFunctionInvoker<Tween, bool, float> invokerB = new StaticFunctionInvoker<Tween, bool, float>(null);
-			invokerB.Invoke(null, t, includeLoops);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Tween, bool, float> invoker = new StaticFunctionInvoker<Tween, bool, float>(null);
+			invoker.Invoke(null, t, includeLoops);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -505,9 +505,9 @@ namespace Ludiq.Generated.Aot
 			// StaticFunctionInvoker<Tween, bool>.
 			t.IsPlaying();
 
-			StaticFunctionInvoker<Tween, bool> invokerB = new StaticFunctionInvoker<Tween, bool>(null);
-			invokerB.Invoke(null, t);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Tween, bool> invoker = new StaticFunctionInvoker<Tween, bool>(null);
+			invoker.Invoke(null, t);
+			invoker.Invoke(null);
 		}
 
 
@@ -522,9 +522,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x == y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -533,9 +533,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = value;
 
-			StaticFunctionInvoker<Object, bool> invokerB = new StaticFunctionInvoker<Object, bool>(null);
-			invokerB.Invoke(null, value);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -544,9 +544,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x != y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 
@@ -563,9 +563,9 @@ namespace Ludiq.Generated.Aot
 
 			// Each DynamicBone field stub keeps a float accessor. m_Root differs and uses
 			// Transform as its field type.
-			InstanceFieldAccessor<global::DynamicBone, float> invokerB = new InstanceFieldAccessor<global::DynamicBone, float>(null);
-			invokerB.GetValue(null);
-			invokerB.SetValue(null, 0f);
+			InstanceFieldAccessor<global::DynamicBone, float> invoker = new InstanceFieldAccessor<global::DynamicBone, float>(null);
+			invoker.GetValue(null);
+			invoker.SetValue(null, 0f);
 		}
 
 		[Preserve]
@@ -574,9 +574,9 @@ namespace Ludiq.Generated.Aot
 			var value = ((global::DynamicBone)null).m_Elasticity;
 			((global::DynamicBone)null).m_Elasticity = 0f;
 
-			InstanceFieldAccessor<global::DynamicBone, float> invokerB = new InstanceFieldAccessor<global::DynamicBone, float>(null);
-			invokerB.GetValue(null);
-			invokerB.SetValue(null, 0f);
+			InstanceFieldAccessor<global::DynamicBone, float> invoker = new InstanceFieldAccessor<global::DynamicBone, float>(null);
+			invoker.GetValue(null);
+			invoker.SetValue(null, 0f);
 		}
 
 		[Preserve]
@@ -585,9 +585,9 @@ namespace Ludiq.Generated.Aot
 			var value = ((global::DynamicBone)null).m_Inert;
 			((global::DynamicBone)null).m_Inert = 0f;
 
-			InstanceFieldAccessor<global::DynamicBone, float> invokerB = new InstanceFieldAccessor<global::DynamicBone, float>(null);
-			invokerB.GetValue(null);
-			invokerB.SetValue(null, 0f);
+			InstanceFieldAccessor<global::DynamicBone, float> invoker = new InstanceFieldAccessor<global::DynamicBone, float>(null);
+			invoker.GetValue(null);
+			invoker.SetValue(null, 0f);
 		}
 
 		[Preserve]
@@ -597,9 +597,9 @@ namespace Ludiq.Generated.Aot
 			var value = ((global::DynamicBone)null).m_Root;
 			((global::DynamicBone)null).m_Root = null;
 
-			InstanceFieldAccessor<global::DynamicBone, Transform> invokerB = new InstanceFieldAccessor<global::DynamicBone, Transform>(null);
-			invokerB.GetValue(null);
-			invokerB.SetValue(null, null);
+			InstanceFieldAccessor<global::DynamicBone, Transform> invoker = new InstanceFieldAccessor<global::DynamicBone, Transform>(null);
+			invoker.GetValue(null);
+			invoker.SetValue(null, null);
 		}
 
 		[Preserve]
@@ -608,9 +608,9 @@ namespace Ludiq.Generated.Aot
 			var value = ((global::DynamicBone)null).m_Stiffness;
 			((global::DynamicBone)null).m_Stiffness = 0f;
 
-			InstanceFieldAccessor<global::DynamicBone, float> invokerB = new InstanceFieldAccessor<global::DynamicBone, float>(null);
-			invokerB.GetValue(null);
-			invokerB.SetValue(null, 0f);
+			InstanceFieldAccessor<global::DynamicBone, float> invoker = new InstanceFieldAccessor<global::DynamicBone, float>(null);
+			invoker.GetValue(null);
+			invoker.SetValue(null, 0f);
 		}
 
 		[Preserve]
@@ -621,9 +621,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x == y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -632,9 +632,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = value;
 
-			StaticFunctionInvoker<Object, bool> invokerB = new StaticFunctionInvoker<Object, bool>(null);
-			invokerB.Invoke(null, value);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -643,9 +643,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x != y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 
@@ -660,9 +660,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x == y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -671,9 +671,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = value;
 
-			StaticFunctionInvoker<Object, bool> invokerB = new StaticFunctionInvoker<Object, bool>(null);
-			invokerB.Invoke(null, value);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -682,9 +682,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x != y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 
@@ -697,9 +697,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x == y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -708,9 +708,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = value;
 
-			StaticFunctionInvoker<Object, bool> invokerB = new StaticFunctionInvoker<Object, bool>(null);
-			invokerB.Invoke(null, value);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -719,9 +719,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x != y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 
@@ -735,9 +735,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object x = null, y = null;
 			bool result = x == y;
 
-			StaticFunctionInvoker<Object, Object, bool> invokerB = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invokerB.Invoke(null, x, y);
-			invokerB.Invoke(null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 	}
 }

@@ -395,7 +395,7 @@ namespace Ludiq.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Spine_Skin_ToString()
         {
-            ((object)default).ToString();
+            ((Spine.Skin)default).ToString();
             // ReflectionInvoker has no type arguments, so it adds no generic instantiation. Only
             // its Invoke paths are referenced here.
             var invoker = new ReflectionInvoker(null);

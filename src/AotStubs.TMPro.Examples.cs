@@ -20,7 +20,7 @@ namespace Ludiq.Generated.Aot
         /// without creating new generic code at runtime.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_ObjectSpin_op_Implicit() { TMPro.Examples.ObjectSpin temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker0.Invoke(null, temp); bool val6 = temp; invoker0.Invoke(null); }
+        public static void TMPro_Examples_ObjectSpin_op_Implicit() { TMPro.Examples.ObjectSpin temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// This stub covers the inequality operator, which is declared on UnityEngine.Object with
@@ -29,7 +29,7 @@ namespace Ludiq.Generated.Aot
         /// behaves the same as the same comparison in script.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_ObjectSpin_op_Inequality() { TMPro.Examples.ObjectSpin temp = null; TMPro.Examples.ObjectSpin temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker1.Invoke(null, temp, temp2); bool val7 = temp != temp2; invoker1.Invoke(null); }
+        public static void TMPro_Examples_ObjectSpin_op_Inequality() { TMPro.Examples.ObjectSpin temp = null; TMPro.Examples.ObjectSpin temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// Equality follows the same pattern as inequality, with two Object arguments and a bool
@@ -37,14 +37,14 @@ namespace Ludiq.Generated.Aot
         /// method only needs to exist for the build, its result is not used.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_ShaderPropAnimator_op_Equality() { TMPro.Examples.ShaderPropAnimator temp = null; TMPro.Examples.ShaderPropAnimator temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker2.Invoke(null, temp, temp2); bool val8 = temp == temp2; invoker2.Invoke(null); }
+        public static void TMPro_Examples_ShaderPropAnimator_op_Equality() { TMPro.Examples.ShaderPropAnimator temp = null; TMPro.Examples.ShaderPropAnimator temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// These are the same three stubs for ShaderPropAnimator: truth test, inequality and
         /// equality. Any sample component a graph can compare or test needs all three.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_ShaderPropAnimator_op_Implicit() { TMPro.Examples.ShaderPropAnimator temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker3.Invoke(null, temp); bool val9 = temp; invoker3.Invoke(null); }
+        public static void TMPro_Examples_ShaderPropAnimator_op_Implicit() { TMPro.Examples.ShaderPropAnimator temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// The generic invoker shapes are shared across components. Still, each component keeps its
@@ -52,323 +52,323 @@ namespace Ludiq.Generated.Aot
         /// reference.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_ShaderPropAnimator_op_Inequality() { TMPro.Examples.ShaderPropAnimator temp = null; TMPro.Examples.ShaderPropAnimator temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker4.Invoke(null, temp, temp2); bool val1 = temp != temp2; invoker4.Invoke(null); }
+        public static void TMPro_Examples_ShaderPropAnimator_op_Inequality() { TMPro.Examples.ShaderPropAnimator temp = null; TMPro.Examples.ShaderPropAnimator temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// SimpleScript has the same operator set as the others. If you rename the class or its
         /// namespace, the stub names and types here have to be generated again.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_SimpleScript_op_Equality() { TMPro.Examples.SimpleScript temp = null; TMPro.Examples.SimpleScript temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker5.Invoke(null, temp, temp2); bool val2 = temp == temp2; invoker5.Invoke(null); }
+        public static void TMPro_Examples_SimpleScript_op_Equality() { TMPro.Examples.SimpleScript temp = null; TMPro.Examples.SimpleScript temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on SimpleScript resolves to Object's implicit bool conversion. The
         /// left-hand bool local is what makes that conversion appear in compiled code.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_SimpleScript_op_Implicit() { TMPro.Examples.SimpleScript temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker6.Invoke(null, temp); bool val3 = temp; invoker6.Invoke(null); }
+        public static void TMPro_Examples_SimpleScript_op_Implicit() { TMPro.Examples.SimpleScript temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on SimpleScript uses the two-argument Object invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_SimpleScript_op_Inequality() { TMPro.Examples.SimpleScript temp = null; TMPro.Examples.SimpleScript temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker7.Invoke(null, temp, temp2); bool val4 = temp != temp2; invoker7.Invoke(null); }
+        public static void TMPro_Examples_SimpleScript_op_Inequality() { TMPro.Examples.SimpleScript temp = null; TMPro.Examples.SimpleScript temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// SkewTextExample follows the same three-stub pattern for equality, truth test and
         /// inequality.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_SkewTextExample_op_Equality() { TMPro.Examples.SkewTextExample temp = null; TMPro.Examples.SkewTextExample temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker8.Invoke(null, temp, temp2); bool val5 = temp == temp2; invoker8.Invoke(null); }
+        public static void TMPro_Examples_SkewTextExample_op_Equality() { TMPro.Examples.SkewTextExample temp = null; TMPro.Examples.SkewTextExample temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on SkewTextExample goes through the implicit bool conversion.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_SkewTextExample_op_Implicit() { TMPro.Examples.SkewTextExample temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker9 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker9.Invoke(null, temp); bool val10 = temp; invoker9.Invoke(null); }
+        public static void TMPro_Examples_SkewTextExample_op_Implicit() { TMPro.Examples.SkewTextExample temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on SkewTextExample uses two Object arguments and returns bool.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_SkewTextExample_op_Inequality() { TMPro.Examples.SkewTextExample temp = null; TMPro.Examples.SkewTextExample temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker10.Invoke(null, temp, temp2); bool val11 = temp != temp2; invoker10.Invoke(null); }
+        public static void TMPro_Examples_SkewTextExample_op_Inequality() { TMPro.Examples.SkewTextExample temp = null; TMPro.Examples.SkewTextExample temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// TeleType gets the same pattern for equality, truth test and inequality.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TeleType_op_Equality() { TMPro.Examples.TeleType temp = null; TMPro.Examples.TeleType temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker11.Invoke(null, temp, temp2); bool val12 = temp == temp2; invoker11.Invoke(null); }
+        public static void TMPro_Examples_TeleType_op_Equality() { TMPro.Examples.TeleType temp = null; TMPro.Examples.TeleType temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on TeleType uses the one-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TeleType_op_Implicit() { TMPro.Examples.TeleType temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker12 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker12.Invoke(null, temp); bool val13 = temp; invoker12.Invoke(null); }
+        public static void TMPro_Examples_TeleType_op_Implicit() { TMPro.Examples.TeleType temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on TeleType uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TeleType_op_Inequality() { TMPro.Examples.TeleType temp = null; TMPro.Examples.TeleType temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker13.Invoke(null, temp, temp2); bool val14 = temp != temp2; invoker13.Invoke(null); }
+        public static void TMPro_Examples_TeleType_op_Inequality() { TMPro.Examples.TeleType temp = null; TMPro.Examples.TeleType temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// TextConsoleSimulator gets equality, truth test and inequality stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TextConsoleSimulator_op_Equality() { TMPro.Examples.TextConsoleSimulator temp = null; TMPro.Examples.TextConsoleSimulator temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker14.Invoke(null, temp, temp2); bool val15 = temp == temp2; invoker14.Invoke(null); }
+        public static void TMPro_Examples_TextConsoleSimulator_op_Equality() { TMPro.Examples.TextConsoleSimulator temp = null; TMPro.Examples.TextConsoleSimulator temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on TextConsoleSimulator goes through Object's implicit bool conversion.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TextConsoleSimulator_op_Implicit() { TMPro.Examples.TextConsoleSimulator temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker15 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker15.Invoke(null, temp); bool val16 = temp; invoker15.Invoke(null); }
+        public static void TMPro_Examples_TextConsoleSimulator_op_Implicit() { TMPro.Examples.TextConsoleSimulator temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on TextConsoleSimulator compares two null operands, which is valid input for
         /// the overload.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TextConsoleSimulator_op_Inequality() { TMPro.Examples.TextConsoleSimulator temp = null; TMPro.Examples.TextConsoleSimulator temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker16.Invoke(null, temp, temp2); bool val17 = temp != temp2; invoker16.Invoke(null); }
+        public static void TMPro_Examples_TextConsoleSimulator_op_Inequality() { TMPro.Examples.TextConsoleSimulator temp = null; TMPro.Examples.TextConsoleSimulator temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// TextMeshProFloatingText gets the same three operator stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TextMeshProFloatingText_op_Equality() { TMPro.Examples.TextMeshProFloatingText temp = null; TMPro.Examples.TextMeshProFloatingText temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker17.Invoke(null, temp, temp2); bool val18 = temp == temp2; invoker17.Invoke(null); }
+        public static void TMPro_Examples_TextMeshProFloatingText_op_Equality() { TMPro.Examples.TextMeshProFloatingText temp = null; TMPro.Examples.TextMeshProFloatingText temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on TextMeshProFloatingText uses the one-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TextMeshProFloatingText_op_Implicit() { TMPro.Examples.TextMeshProFloatingText temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker18 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker18.Invoke(null, temp); bool val19 = temp; invoker18.Invoke(null); }
+        public static void TMPro_Examples_TextMeshProFloatingText_op_Implicit() { TMPro.Examples.TextMeshProFloatingText temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on TextMeshProFloatingText uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TextMeshProFloatingText_op_Inequality() { TMPro.Examples.TextMeshProFloatingText temp = null; TMPro.Examples.TextMeshProFloatingText temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker19.Invoke(null, temp, temp2); bool val20 = temp != temp2; invoker19.Invoke(null); }
+        public static void TMPro_Examples_TextMeshProFloatingText_op_Inequality() { TMPro.Examples.TextMeshProFloatingText temp = null; TMPro.Examples.TextMeshProFloatingText temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// TextMeshSpawner gets equality, truth test and inequality stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TextMeshSpawner_op_Equality() { TMPro.Examples.TextMeshSpawner temp = null; TMPro.Examples.TextMeshSpawner temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker20.Invoke(null, temp, temp2); bool val21 = temp == temp2; invoker20.Invoke(null); }
+        public static void TMPro_Examples_TextMeshSpawner_op_Equality() { TMPro.Examples.TextMeshSpawner temp = null; TMPro.Examples.TextMeshSpawner temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on TextMeshSpawner goes through the implicit bool conversion.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TextMeshSpawner_op_Implicit() { TMPro.Examples.TextMeshSpawner temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker21 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker21.Invoke(null, temp); bool val22 = temp; invoker21.Invoke(null); }
+        public static void TMPro_Examples_TextMeshSpawner_op_Implicit() { TMPro.Examples.TextMeshSpawner temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on TextMeshSpawner uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TextMeshSpawner_op_Inequality() { TMPro.Examples.TextMeshSpawner temp = null; TMPro.Examples.TextMeshSpawner temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker22.Invoke(null, temp, temp2); bool val23 = temp != temp2; invoker22.Invoke(null); }
+        public static void TMPro_Examples_TextMeshSpawner_op_Inequality() { TMPro.Examples.TextMeshSpawner temp = null; TMPro.Examples.TextMeshSpawner temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// TMP_ExampleScript_01 gets the same operator stubs. Its name is used here exactly as
         /// declared.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_ExampleScript_01_op_Equality() { TMPro.Examples.TMP_ExampleScript_01 temp = null; TMPro.Examples.TMP_ExampleScript_01 temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker23.Invoke(null, temp, temp2); bool val24 = temp == temp2; invoker23.Invoke(null); }
+        public static void TMPro_Examples_TMP_ExampleScript_01_op_Equality() { TMPro.Examples.TMP_ExampleScript_01 temp = null; TMPro.Examples.TMP_ExampleScript_01 temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on TMP_ExampleScript_01 uses the one-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_ExampleScript_01_op_Implicit() { TMPro.Examples.TMP_ExampleScript_01 temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker24 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker24.Invoke(null, temp); bool val25 = temp; invoker24.Invoke(null); }
+        public static void TMPro_Examples_TMP_ExampleScript_01_op_Implicit() { TMPro.Examples.TMP_ExampleScript_01 temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on TMP_ExampleScript_01 uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_ExampleScript_01_op_Inequality() { TMPro.Examples.TMP_ExampleScript_01 temp = null; TMPro.Examples.TMP_ExampleScript_01 temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker25.Invoke(null, temp, temp2); bool val26 = temp != temp2; invoker25.Invoke(null); }
+        public static void TMPro_Examples_TMP_ExampleScript_01_op_Inequality() { TMPro.Examples.TMP_ExampleScript_01 temp = null; TMPro.Examples.TMP_ExampleScript_01 temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// TMP_FrameRateCounter gets equality, truth test and inequality stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_FrameRateCounter_op_Equality() { TMPro.Examples.TMP_FrameRateCounter temp = null; TMPro.Examples.TMP_FrameRateCounter temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker26.Invoke(null, temp, temp2); bool val27 = temp == temp2; invoker26.Invoke(null); }
+        public static void TMPro_Examples_TMP_FrameRateCounter_op_Equality() { TMPro.Examples.TMP_FrameRateCounter temp = null; TMPro.Examples.TMP_FrameRateCounter temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on TMP_FrameRateCounter goes through the implicit bool conversion.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_FrameRateCounter_op_Implicit() { TMPro.Examples.TMP_FrameRateCounter temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker27 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker27.Invoke(null, temp); bool val28 = temp; invoker27.Invoke(null); }
+        public static void TMPro_Examples_TMP_FrameRateCounter_op_Implicit() { TMPro.Examples.TMP_FrameRateCounter temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on TMP_FrameRateCounter uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_FrameRateCounter_op_Inequality() { TMPro.Examples.TMP_FrameRateCounter temp = null; TMPro.Examples.TMP_FrameRateCounter temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker28.Invoke(null, temp, temp2); bool val29 = temp != temp2; invoker28.Invoke(null); }
+        public static void TMPro_Examples_TMP_FrameRateCounter_op_Inequality() { TMPro.Examples.TMP_FrameRateCounter temp = null; TMPro.Examples.TMP_FrameRateCounter temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// TMP_TextEventCheck gets the same three operator stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_TextEventCheck_op_Equality() { TMPro.Examples.TMP_TextEventCheck temp = null; TMPro.Examples.TMP_TextEventCheck temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker29.Invoke(null, temp, temp2); bool val30 = temp == temp2; invoker29.Invoke(null); }
+        public static void TMPro_Examples_TMP_TextEventCheck_op_Equality() { TMPro.Examples.TMP_TextEventCheck temp = null; TMPro.Examples.TMP_TextEventCheck temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on TMP_TextEventCheck uses the one-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_TextEventCheck_op_Implicit() { TMPro.Examples.TMP_TextEventCheck temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker30 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker30.Invoke(null, temp); bool val31 = temp; invoker30.Invoke(null); }
+        public static void TMPro_Examples_TMP_TextEventCheck_op_Implicit() { TMPro.Examples.TMP_TextEventCheck temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on TMP_TextEventCheck uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_TextEventCheck_op_Inequality() { TMPro.Examples.TMP_TextEventCheck temp = null; TMPro.Examples.TMP_TextEventCheck temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker31.Invoke(null, temp, temp2); bool val32 = temp != temp2; invoker31.Invoke(null); }
+        public static void TMPro_Examples_TMP_TextEventCheck_op_Inequality() { TMPro.Examples.TMP_TextEventCheck temp = null; TMPro.Examples.TMP_TextEventCheck temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// TMP_TextInfoDebugTool gets equality, truth test and inequality stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Equality() { TMPro.Examples.TMP_TextInfoDebugTool temp = null; TMPro.Examples.TMP_TextInfoDebugTool temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker32.Invoke(null, temp, temp2); bool val33 = temp == temp2; invoker32.Invoke(null); }
+        public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Equality() { TMPro.Examples.TMP_TextInfoDebugTool temp = null; TMPro.Examples.TMP_TextInfoDebugTool temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on TMP_TextInfoDebugTool goes through the implicit bool conversion.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Implicit() { TMPro.Examples.TMP_TextInfoDebugTool temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker33 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker33.Invoke(null, temp); bool val34 = temp; invoker33.Invoke(null); }
+        public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Implicit() { TMPro.Examples.TMP_TextInfoDebugTool temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on TMP_TextInfoDebugTool uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Inequality() { TMPro.Examples.TMP_TextInfoDebugTool temp = null; TMPro.Examples.TMP_TextInfoDebugTool temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker34.Invoke(null, temp, temp2); bool val35 = temp != temp2; invoker34.Invoke(null); }
+        public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Inequality() { TMPro.Examples.TMP_TextInfoDebugTool temp = null; TMPro.Examples.TMP_TextInfoDebugTool temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// TMP_TextSelector_A gets the same three operator stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_TextSelector_A_op_Equality() { TMPro.Examples.TMP_TextSelector_A temp = null; TMPro.Examples.TMP_TextSelector_A temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker35.Invoke(null, temp, temp2); bool val36 = temp == temp2; invoker35.Invoke(null); }
+        public static void TMPro_Examples_TMP_TextSelector_A_op_Equality() { TMPro.Examples.TMP_TextSelector_A temp = null; TMPro.Examples.TMP_TextSelector_A temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on TMP_TextSelector_A uses the one-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_TextSelector_A_op_Implicit() { TMPro.Examples.TMP_TextSelector_A temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker36 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker36.Invoke(null, temp); bool val37 = temp; invoker36.Invoke(null); }
+        public static void TMPro_Examples_TMP_TextSelector_A_op_Implicit() { TMPro.Examples.TMP_TextSelector_A temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on TMP_TextSelector_A uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_TextSelector_A_op_Inequality() { TMPro.Examples.TMP_TextSelector_A temp = null; TMPro.Examples.TMP_TextSelector_A temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker37.Invoke(null, temp, temp2); bool val38 = temp != temp2; invoker37.Invoke(null); }
+        public static void TMPro_Examples_TMP_TextSelector_A_op_Inequality() { TMPro.Examples.TMP_TextSelector_A temp = null; TMPro.Examples.TMP_TextSelector_A temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// TMP_TextSelector_B gets equality, truth test and inequality stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_TextSelector_B_op_Equality() { TMPro.Examples.TMP_TextSelector_B temp = null; TMPro.Examples.TMP_TextSelector_B temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker38.Invoke(null, temp, temp2); bool val39 = temp == temp2; invoker38.Invoke(null); }
+        public static void TMPro_Examples_TMP_TextSelector_B_op_Equality() { TMPro.Examples.TMP_TextSelector_B temp = null; TMPro.Examples.TMP_TextSelector_B temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on TMP_TextSelector_B goes through the implicit bool conversion.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_TextSelector_B_op_Implicit() { TMPro.Examples.TMP_TextSelector_B temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker39 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker39.Invoke(null, temp); bool val40 = temp; invoker39.Invoke(null); }
+        public static void TMPro_Examples_TMP_TextSelector_B_op_Implicit() { TMPro.Examples.TMP_TextSelector_B temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on TMP_TextSelector_B uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_TextSelector_B_op_Inequality() { TMPro.Examples.TMP_TextSelector_B temp = null; TMPro.Examples.TMP_TextSelector_B temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker40.Invoke(null, temp, temp2); bool val41 = temp != temp2; invoker40.Invoke(null); }
+        public static void TMPro_Examples_TMP_TextSelector_B_op_Inequality() { TMPro.Examples.TMP_TextSelector_B temp = null; TMPro.Examples.TMP_TextSelector_B temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// TMP_UiFrameRateCounter gets the same three operator stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Equality() { TMPro.Examples.TMP_UiFrameRateCounter temp = null; TMPro.Examples.TMP_UiFrameRateCounter temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker41.Invoke(null, temp, temp2); bool val42 = temp == temp2; invoker41.Invoke(null); }
+        public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Equality() { TMPro.Examples.TMP_UiFrameRateCounter temp = null; TMPro.Examples.TMP_UiFrameRateCounter temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on TMP_UiFrameRateCounter uses the one-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Implicit() { TMPro.Examples.TMP_UiFrameRateCounter temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker42 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker42.Invoke(null, temp); bool val43 = temp; invoker42.Invoke(null); }
+        public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Implicit() { TMPro.Examples.TMP_UiFrameRateCounter temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on TMP_UiFrameRateCounter uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Inequality() { TMPro.Examples.TMP_UiFrameRateCounter temp = null; TMPro.Examples.TMP_UiFrameRateCounter temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker43.Invoke(null, temp, temp2); bool val44 = temp != temp2; invoker43.Invoke(null); }
+        public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Inequality() { TMPro.Examples.TMP_UiFrameRateCounter temp = null; TMPro.Examples.TMP_UiFrameRateCounter temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// TMPro_InstructionOverlay gets equality, truth test and inequality stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMPro_InstructionOverlay_op_Equality() { TMPro.Examples.TMPro_InstructionOverlay temp = null; TMPro.Examples.TMPro_InstructionOverlay temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker44.Invoke(null, temp, temp2); bool val45 = temp == temp2; invoker44.Invoke(null); }
+        public static void TMPro_Examples_TMPro_InstructionOverlay_op_Equality() { TMPro.Examples.TMPro_InstructionOverlay temp = null; TMPro.Examples.TMPro_InstructionOverlay temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on TMPro_InstructionOverlay goes through the implicit bool conversion.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMPro_InstructionOverlay_op_Implicit() { TMPro.Examples.TMPro_InstructionOverlay temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker45 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker45.Invoke(null, temp); bool val46 = temp; invoker45.Invoke(null); }
+        public static void TMPro_Examples_TMPro_InstructionOverlay_op_Implicit() { TMPro.Examples.TMPro_InstructionOverlay temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on TMPro_InstructionOverlay uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_TMPro_InstructionOverlay_op_Inequality() { TMPro.Examples.TMPro_InstructionOverlay temp = null; TMPro.Examples.TMPro_InstructionOverlay temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker46.Invoke(null, temp, temp2); bool val47 = temp != temp2; invoker46.Invoke(null); }
+        public static void TMPro_Examples_TMPro_InstructionOverlay_op_Inequality() { TMPro.Examples.TMPro_InstructionOverlay temp = null; TMPro.Examples.TMPro_InstructionOverlay temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// VertexColorCycler gets the same three operator stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_VertexColorCycler_op_Equality() { TMPro.Examples.VertexColorCycler temp = null; TMPro.Examples.VertexColorCycler temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker47.Invoke(null, temp, temp2); bool val48 = temp == temp2; invoker47.Invoke(null); }
+        public static void TMPro_Examples_VertexColorCycler_op_Equality() { TMPro.Examples.VertexColorCycler temp = null; TMPro.Examples.VertexColorCycler temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on VertexColorCycler uses the one-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_VertexColorCycler_op_Implicit() { TMPro.Examples.VertexColorCycler temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker48 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker48.Invoke(null, temp); bool val49 = temp; invoker48.Invoke(null); }
+        public static void TMPro_Examples_VertexColorCycler_op_Implicit() { TMPro.Examples.VertexColorCycler temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on VertexColorCycler uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_VertexColorCycler_op_Inequality() { TMPro.Examples.VertexColorCycler temp = null; TMPro.Examples.VertexColorCycler temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker49.Invoke(null, temp, temp2); bool val50 = temp != temp2; invoker49.Invoke(null); }
+        public static void TMPro_Examples_VertexColorCycler_op_Inequality() { TMPro.Examples.VertexColorCycler temp = null; TMPro.Examples.VertexColorCycler temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// VertexJitter gets equality, truth test and inequality stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_VertexJitter_op_Equality() { TMPro.Examples.VertexJitter temp = null; TMPro.Examples.VertexJitter temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker51.Invoke(null, temp, temp2); bool val51 = temp == temp2; invoker51.Invoke(null); }
+        public static void TMPro_Examples_VertexJitter_op_Equality() { TMPro.Examples.VertexJitter temp = null; TMPro.Examples.VertexJitter temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on VertexJitter goes through the implicit bool conversion.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_VertexJitter_op_Implicit() { TMPro.Examples.VertexJitter temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker52 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker52.Invoke(null, temp); bool val52 = temp; invoker52.Invoke(null); }
+        public static void TMPro_Examples_VertexJitter_op_Implicit() { TMPro.Examples.VertexJitter temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on VertexJitter uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_VertexJitter_op_Inequality() { TMPro.Examples.VertexJitter temp = null; TMPro.Examples.VertexJitter temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker53.Invoke(null, temp, temp2); bool val53 = temp != temp2; invoker53.Invoke(null); }
+        public static void TMPro_Examples_VertexJitter_op_Inequality() { TMPro.Examples.VertexJitter temp = null; TMPro.Examples.VertexJitter temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// VertexShakeA gets the same three operator stubs.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_VertexShakeA_op_Equality() { TMPro.Examples.VertexShakeA temp = null; TMPro.Examples.VertexShakeA temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker54.Invoke(null, temp, temp2); bool val54 = temp == temp2; invoker54.Invoke(null); }
+        public static void TMPro_Examples_VertexShakeA_op_Equality() { TMPro.Examples.VertexShakeA temp = null; TMPro.Examples.VertexShakeA temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// The truth test on VertexShakeA uses the one-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_VertexShakeA_op_Implicit() { TMPro.Examples.VertexShakeA temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker55 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker55.Invoke(null, temp); bool val3 = temp; invoker55.Invoke(null); }
+        public static void TMPro_Examples_VertexShakeA_op_Implicit() { TMPro.Examples.VertexShakeA temp = null; StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, temp); bool result = temp; invoker.Invoke(null); }
 
         /// <summary>
         /// Inequality on VertexShakeA uses the two-argument invoker shape.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_VertexShakeA_op_Inequality() { TMPro.Examples.VertexShakeA temp = null; TMPro.Examples.VertexShakeA temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker56.Invoke(null, temp, temp2); bool val55 = temp != temp2; invoker56.Invoke(null); }
+        public static void TMPro_Examples_VertexShakeA_op_Inequality() { TMPro.Examples.VertexShakeA temp = null; TMPro.Examples.VertexShakeA temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp != temp2; invoker.Invoke(null); }
 
         /// <summary>
         /// VertexShakeB gets an equality stub, using two Object arguments and a bool result.
         /// </summary>
         [Preserve]
-        public static void TMPro_Examples_VertexShakeB_op_Equality() { TMPro.Examples.VertexShakeB temp = null; TMPro.Examples.VertexShakeB temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker57.Invoke(null, temp, temp2); bool val1 = temp == temp2; invoker57.Invoke(null); }
+        public static void TMPro_Examples_VertexShakeB_op_Equality() { TMPro.Examples.VertexShakeB temp = null; TMPro.Examples.VertexShakeB temp2 = null; StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, temp, temp2); bool result = temp == temp2; invoker.Invoke(null); }
     }
 }
